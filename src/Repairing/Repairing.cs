@@ -43,7 +43,7 @@ namespace Repairing
         
         public void Awake()
         {
-            repairing.Description.English($"Decreases durability loss when repairing gear.");
+            repairing.Description.English("Decreases durability loss when repairing gear.");
             repairing.Configurable = false;
 
             Assembly assembly = Assembly.GetExecutingAssembly();
